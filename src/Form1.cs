@@ -450,11 +450,12 @@ namespace quatevex
 
         private void Button2_Click(object sender, EventArgs e)
         {
-            // The single | evaluates all four comparisons with no short-circuit.
+            // The single | evaluates every comparison with no short-circuit.
             // Operators.CompareString treats a null Text the same as an empty string, so a box
-            // left blank shows the message and no calculation runs. Text made only of spaces is
-            // not empty here and reaches the conversions below.
-            if (Operators.CompareString(TextBox1.Text, "", false) == 0 | Operators.CompareString(TextBox2.Text, "", false) == 0 | Operators.CompareString(TextBox3.Text, "", false) == 0 | Operators.CompareString(TextBox4.Text, "", false) == 0)
+            // left blank shows the message and no calculation runs. Information.IsNumeric sends
+            // text that is no number, such as letters or only spaces, to the same message, so the
+            // conversions below always get a number.
+            if (Operators.CompareString(TextBox1.Text, "", false) == 0 | Operators.CompareString(TextBox2.Text, "", false) == 0 | Operators.CompareString(TextBox3.Text, "", false) == 0 | Operators.CompareString(TextBox4.Text, "", false) == 0 | !Information.IsNumeric(TextBox1.Text) | !Information.IsNumeric(TextBox2.Text) | !Information.IsNumeric(TextBox3.Text) | !Information.IsNumeric(TextBox4.Text))
             {
                 Interaction.MsgBox("Πρέπει να συμπληρώσετε όλα τα στοιχεία", MsgBoxStyle.OkOnly, "Ελλειπή στοιχεία");
             }

@@ -22,11 +22,14 @@ namespace quatevex.Tests
             Assert.Equal("Πόντους", Find<Label>(form, "Label11").Text);
         }
 
-        [Fact]
-        public void ExecuteWithAnEmptyFieldShowsTheMessageAndComputesNothing()
+        [Theory]
+        [InlineData("22", "28", "", "40")]
+        [InlineData("22", "abc", "35", "40")]
+        [InlineData("22", "28", "35", "   ")]
+        public void ExecuteWithAnEmptyOrNonNumericFieldShowsTheMessageAndComputesNothing(string rows, string stitches, string length, string width)
         {
             using var form = Start();
-            Fill(form, "22", "28", "", "40");
+            Fill(form, rows, stitches, length, width);
 
             var title = CloseMessage(() => Find<Button>(form, "Button2").PerformClick());
 
