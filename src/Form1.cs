@@ -450,12 +450,11 @@ namespace quatevex
 
         private void Button2_Click(object sender, EventArgs e)
         {
-            // The single | evaluates every comparison with no short-circuit.
-            // Operators.CompareString treats a null Text the same as an empty string, so a box
-            // left blank shows the message and no calculation runs. Information.IsNumeric sends
-            // text that is no number, such as letters or only spaces, to the same message, so the
-            // conversions below always get a number.
-            if (Operators.CompareString(TextBox1.Text, "", false) == 0 | Operators.CompareString(TextBox2.Text, "", false) == 0 | Operators.CompareString(TextBox3.Text, "", false) == 0 | Operators.CompareString(TextBox4.Text, "", false) == 0 | !Information.IsNumeric(TextBox1.Text) | !Information.IsNumeric(TextBox2.Text) | !Information.IsNumeric(TextBox3.Text) | !Information.IsNumeric(TextBox4.Text))
+            // The single | evaluates all four checks with no short-circuit.
+            // Information.IsNumeric is false for a box left blank and for text that is no number,
+            // such as letters or only spaces, so each of these shows the message and no
+            // calculation runs; the conversions below always get a number.
+            if (!Information.IsNumeric(TextBox1.Text) | !Information.IsNumeric(TextBox2.Text) | !Information.IsNumeric(TextBox3.Text) | !Information.IsNumeric(TextBox4.Text))
             {
                 Interaction.MsgBox("Πρέπει να συμπληρώσετε όλα τα στοιχεία", MsgBoxStyle.OkOnly, "Ελλειπή στοιχεία");
             }
