@@ -10,10 +10,6 @@ namespace quatevex
         public Form1()
         {
             Load += Form1_Load;
-            lock (__ENCList)
-            {
-                __ENCList.Add(new System.WeakReference(this));
-            }
             InitializeComponent();
         }
 
@@ -388,7 +384,5 @@ namespace quatevex
 
         [AccessedThroughProperty("ΈξοδοςToolStripMenuItem")]
         private System.Windows.Forms.ToolStripMenuItem _ΈξοδοςToolStripMenuItem;
-
-        private static System.Collections.Generic.List<System.WeakReference> __ENCList = new System.Collections.Generic.List<System.WeakReference>();
     }
 }
