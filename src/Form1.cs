@@ -460,23 +460,21 @@ namespace quatevex
             }
             else
             {
-                double Result;
-                // Stitches to cast on: the swatch-row figure in TextBox1 times the length in
-                // TextBox3, divided by the 10 cm swatch size. For example, 20 in TextBox1 and a
-                // length of 50 gives 20 * 50 / 10 = 100. The value is not rounded, so 22 and 35
-                // show as 77 but 22 and 33 show as 72.6.
-                double Result1 = Conversions.ToDouble(TextBox1.Text) * Conversions.ToDouble(TextBox3.Text) / 10.0d;
-                // Rows to knit: the swatch-stitch figure in TextBox2 times the width in TextBox4,
-                // divided by 10. For example, 28 in TextBox2 and a width of 40 gives 28 * 40 / 10
-                // = 112.
-                Result = Conversions.ToDouble(TextBox2.Text) * Conversions.ToDouble(TextBox4.Text) / 10.0d;
-                // Result1 goes into Label8, which sits beside Label9 on the lower line and is
-                // labelled Σειρές. Result goes into Label10, which sits beside Label11 on the
-                // upper line and is labelled Πόντους. If the formulas or labels are changed, keep
-                // each number next to its matching label.
-                Label8.Text = Conversions.ToString(Result1);
+                // Rows to knit: the swatch-row figure in TextBox1 times the length in TextBox3,
+                // divided by the 10 cm swatch size. For example, 20 in TextBox1 and a length of 50
+                // gives 20 * 50 / 10 = 100. The value is not rounded, so 22 and 35 show as 77 but
+                // 22 and 33 show as 72.6.
+                double Rows = Conversions.ToDouble(TextBox1.Text) * Conversions.ToDouble(TextBox3.Text) / 10.0d;
+                // Stitches to cast on: the swatch-stitch figure in TextBox2 times the width in
+                // TextBox4, divided by 10. For example, 28 in TextBox2 and a width of 40 gives
+                // 28 * 40 / 10 = 112.
+                double Stitches = Conversions.ToDouble(TextBox2.Text) * Conversions.ToDouble(TextBox4.Text) / 10.0d;
+                // Rows go into Label8, which sits beside Label9 on the lower line and is labelled
+                // Σειρές. Stitches go into Label10, which sits beside Label11 on the upper line
+                // and is labelled Πόντους.
+                Label8.Text = Conversions.ToString(Rows);
                 Label9.Text = "Σειρές";
-                Label10.Text = Conversions.ToString(Result);
+                Label10.Text = Conversions.ToString(Stitches);
                 Label11.Text = "Πόντους";
                 // GroupBox3 starts hidden in InitializeComponent and only becomes visible here,
                 // after a successful calculation. Once shown, nothing hides it again, so a later
